@@ -1,0 +1,3 @@
+public class Properties {
+	public float partRotationSpeedInPool = 90f;
+}
